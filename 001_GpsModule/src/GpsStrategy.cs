@@ -49,7 +49,7 @@ namespace GpsModule
             _rs232.setSilentModeEvent +=new RS232Port.RS232MainForm.updateStatusEventHandler(base.updateSilentMode);
             _rs232.updatePortSettings();
             _rs232.Text = "GPS Module Serial Port";
-            _rs232.DebugMode = RS232Port.RS232MainForm.debugTerminalMode.NONE;
+            _rs232.DebugMode = RS232Port.RS232MainForm.debugTerminalMode.silent;
             _rs232.Port.ReceivedBytesThreshold = 600;
             _status = _rs232.initializeComPort();
         }

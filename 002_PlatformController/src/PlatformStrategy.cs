@@ -49,6 +49,7 @@ namespace PlatformController
         {
             serialPortName = platformControllerPortName;
             _data = new PlatformData(magneticDeclination);
+            openSerialPortEvent += new openSerialPortEventHandler(initializePort);
             initializePort();
             resetPlatformController();
         }
@@ -58,7 +59,7 @@ namespace PlatformController
 
         public void initializePort()
         {
-            if (_rs232 == null)
+            if (_rs232 == null || _rs232.IsDisposed)
             {
                 _rs232 = new RS232MainForm();
                 _rs232.updateErrorEvent += new RS232MainForm.updateErrorEventHandler(updateError);
@@ -68,7 +69,7 @@ namespace PlatformController
                 _rs232.Hide();
 
                 _rs232.Port.ReceivedBytesThreshold = 1;
-                _rs232.DebugMode = RS232MainForm.debugTerminalMode.inactive;
+                _rs232.DebugMode = RS232MainForm.debugTerminalMode.silent;
                 _rs232.Port.BaudRate = 19200;
                 _rs232.Text = "Platform Controller Serial Port";
                 _rs232.Port.PortName = serialPortName;

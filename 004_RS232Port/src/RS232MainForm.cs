@@ -314,24 +314,16 @@ namespace RS232Port
             //I have a central error handler for open port and close port so that the method
             //may work without interfering with any GUI
             if (_port.IsOpen == false)
-            {
-                // The button turns green before the open is tried, so it stays green with "Close
-                // Port" even when initializeComPort fails.
-                openPortButton.BackColor = Color.Lime;
-                openPortButton.Text = "Close Port";
-
                 updateStatusMessage(initializeComPort());
-            }
             /*
              * if the port is open then close it
              */
             else
-            {
-                openPortButton.BackColor = SystemColors.Control;
-                openPortButton.Text = "Open Port";
-
                 updateStatusMessage(closePort());
-            }
+
+            // The button shows the state the port really has after the try.
+            openPortButton.BackColor = _port.IsOpen ? Color.Lime : SystemColors.Control;
+            openPortButton.Text = _port.IsOpen ? "Close Port" : "Open Port";
             updateButtons();
         }
         #endregion
@@ -1012,11 +1004,13 @@ namespace RS232Port
          */
         private void silentCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            // Setting silentRadioButton here raises silentRadioButton_CheckedChanged, which sets
-            // silentCheckBox back to true. Unchecking the box therefore sets Silent false, then
-            // true again before this handler returns.
+            // Checking the box returns to silent mode; unchecking it leaves silent mode for quiet,
+            // unless another mode is already checked.
             Silent = this.silentCheckBox.Checked;
-            this.silentRadioButton.Checked = true;
+            if (this.silentCheckBox.Checked)
+                this.silentRadioButton.Checked = true;
+            else if (this.silentRadioButton.Checked)
+                this.quietRadioButton.Checked = true;
         }
         #endregion
         #endregion

@@ -40,7 +40,7 @@ namespace NavigationController {
             _rs232.Port.ReceivedBytesThreshold = 1;
 
             //turn off debug text for comtroller
-            _rs232.DebugMode = RS232MainForm.debugTerminalMode.RECEIVE_TEXT_MODE;
+            _rs232.DebugMode = RS232MainForm.debugTerminalMode.quiet;
 
             //primary port settings
             _rs232.Port.BaudRate = 19200;
