@@ -20,6 +20,7 @@ namespace NavigationController {
 
             _data = new NavigationData(countsPerMeter);
             serialPortName = portName;
+            openSerialPortEvent += new openSerialPortEventHandler(initializePort);
             initializePort();
             _watchdogTimer.Start();
 
@@ -211,7 +212,7 @@ namespace NavigationController {
        }
 
        public void setEncoderCounts(int counts) {
-
+           sendSerialCommand('k', (byte)counts);
        }
 
        public void clearEncoderCounts(){
