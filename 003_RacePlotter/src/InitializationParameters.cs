@@ -1,6 +1,6 @@
 /*
- * Reads key=value pairs from a race folder's map.ini into a static dictionary that every caller
- * shares. Errors are caught, reported through updateErrorEvent and kept as the Status text.
+ * Reads key=value pairs from a race folder's map.ini, or the working folder's, into a static
+ * dictionary that every caller shares. Errors are caught, reported through updateErrorEvent and kept as the Status text.
  */
 using System;
 using System.Collections.Generic;
@@ -38,6 +38,13 @@ namespace RacePlotter {
     #endregion Constructors
 
     #region Method Definitions
+    /// <summary>
+    /// Reads map.ini of the working folder.
+    /// </summary>
+    public static void readIniParameters() {
+      readIniParameters("");
+    }
+
     public static void readIniParameters(string iniPath) {
       StreamReader reader;
 

@@ -30,9 +30,8 @@ namespace RacePlotter {
           +", handle:" + p.Handle
         );
 
-      // The list must not be empty, because setting index 0 on an empty ListBox throws
-      // ArgumentOutOfRangeException.
-      waypointListBox.SelectedIndex = 0;
+      if (waypointListBox.Items.Count > 0)
+        waypointListBox.SelectedIndex = 0;
     }
 
     private void selectButton_Click(object sender, EventArgs e) {

@@ -1,0 +1,96 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using RacePlotter;
+using Xunit;
+
+namespace Tests
+{
+    public class RacePlotterTests
+    {
+        [Fact]
+        public void calibrationWritesTheScaleThatTheNextStartReadsBack()
+        {
+            string folder = copyRaceFolder();
+            using (RacePlotterForm form = new RacePlotterForm())
+            {
+                form.Show();
+                ((ToolStripMenuItem)Device.control<MenuStrip>(form, "menuStrip1").Items[1]).PerformClick();
+
+                clickMap(form, 300, 300);
+                chooseFiducial(0, "canceBlutton");
+                clickMap(form, 100, 80);
+                chooseFiducial(0, "selectButton");
+                clickMap(form, 500, 380);
+                chooseFiducial(1, "selectButton");
+            }
+
+            Assert.Equal("scaleDeltaX=5\r\nscaleDeltaY=-3.75\r\nscaleX=" + (100.0 / 488780) + "\r\nscaleY=" + (80.0 / 4874860) + "\r\n",
+                File.ReadAllText(Path.Combine(folder, "map.ini")));
+            using (RacePlotterForm form = new RacePlotterForm())
+            {
+                object strategy = typeof(RacePlotterForm).GetField("_strategy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal(new System.Drawing.Point(100, 80), strategy.GetType().GetProperty("Click1").GetValue(strategy));
+                Assert.Equal(new System.Drawing.Point(500, 380), strategy.GetType().GetProperty("Click2").GetValue(strategy));
+            }
+        }
+
+        [Fact]
+        public void editedWaypointIsSavedToTheWaypointsFile()
+        {
+            string folder = copyRaceFolder();
+            using (RacePlotterForm form = new RacePlotterForm())
+            {
+                form.Show();
+                MenuStrip menu = Device.control<MenuStrip>(form, "menuStrip1");
+                ((ToolStripMenuItem)menu.Items[2]).PerformClick();
+                PointSelector selector = lastOpen<PointSelector>();
+                Device.control<ListBox>(selector, "waypointListBox").SelectedIndex = 2;
+                Device.control<Button>(selector, "selectButton").PerformClick();
+                PointEditor editor = lastOpen<PointEditor>();
+                editor.getEditedPoint().Point.X = 488845.5;
+                Device.control<Button>(editor, "editButton").PerformClick();
+                ((ToolStripMenuItem)((ToolStripMenuItem)menu.Items[0]).DropDownItems[0]).PerformClick();
+            }
+
+            string saved = File.ReadAllText(Path.Combine(folder, "waypoints.xml"));
+            Assert.Contains("note=\"cone\" handle=\"cone\" x=\"488845.5\" y=\"4874805\"", saved);
+        }
+
+        /*
+         * the shipped race folder in a new working folder
+         */
+        private static string copyRaceFolder()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "race" + Guid.NewGuid());
+            string folder = Path.Combine(Path.Combine(root, "race"), "default");
+            Directory.CreateDirectory(folder);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "race", "default")))
+                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
+            Directory.SetCurrentDirectory(root);
+            return folder;
+        }
+
+        private static void clickMap(RacePlotterForm form, int x, int y)
+        {
+            typeof(RacePlotterForm).GetMethod("mapPictureBox_MouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { null, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+        }
+
+        private static void chooseFiducial(int index, string button)
+        {
+            PointSelector selector = lastOpen<PointSelector>();
+            Device.control<ListBox>(selector, "waypointListBox").SelectedIndex = index;
+            Device.control<Button>(selector, button).PerformClick();
+        }
+
+        private static T lastOpen<T>() where T : Form
+        {
+            T last = null;
+            foreach (Form form in Application.OpenForms)
+                if (form is T) last = (T)form;
+            return last;
+        }
+    }
+}
