@@ -8,7 +8,7 @@ using UtmConvert;
 using GpsModule;
 using NavigationController;
 using RS232Port;
-using CompassDial;
+using RacePlotter;
 using Point = System.Drawing.Point;
 
 namespace system_controller
