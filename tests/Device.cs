@@ -94,5 +94,13 @@ namespace Tests
         {
             return (T)form.Controls.Find(name, true)[0];
         }
+
+        public static T lastOpen<T>() where T : Form
+        {
+            T last = null;
+            foreach (Form form in Application.OpenForms)
+                if (form is T) last = (T)form;
+            return last;
+        }
     }
 }

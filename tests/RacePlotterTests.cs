@@ -45,10 +45,10 @@ namespace Tests
                 form.Show();
                 MenuStrip menu = Device.control<MenuStrip>(form, "menuStrip1");
                 ((ToolStripMenuItem)menu.Items[2]).PerformClick();
-                PointSelector selector = lastOpen<PointSelector>();
+                PointSelector selector = Device.lastOpen<PointSelector>();
                 Device.control<ListBox>(selector, "waypointListBox").SelectedIndex = 2;
                 Device.control<Button>(selector, "selectButton").PerformClick();
-                PointEditor editor = lastOpen<PointEditor>();
+                PointEditor editor = Device.lastOpen<PointEditor>();
                 editor.getEditedPoint().Point.X = 488845.5;
                 Device.control<Button>(editor, "editButton").PerformClick();
                 ((ToolStripMenuItem)((ToolStripMenuItem)menu.Items[0]).DropDownItems[0]).PerformClick();
@@ -80,17 +80,9 @@ namespace Tests
 
         private static void chooseFiducial(int index, string button)
         {
-            PointSelector selector = lastOpen<PointSelector>();
+            PointSelector selector = Device.lastOpen<PointSelector>();
             Device.control<ListBox>(selector, "waypointListBox").SelectedIndex = index;
             Device.control<Button>(selector, button).PerformClick();
-        }
-
-        private static T lastOpen<T>() where T : Form
-        {
-            T last = null;
-            foreach (Form form in Application.OpenForms)
-                if (form is T) last = (T)form;
-            return last;
         }
     }
 }

@@ -38,6 +38,7 @@ namespace system_controller
         private RaceStrategy _race;
         private Bitmap _map;
         private Bitmap _mapBeforeClick;
+        private System.Drawing.Point[] _clicksBeforeClick;
         private PointPickerForm _picker;
         private WaypointInserter _inserter;
 
@@ -76,6 +77,7 @@ namespace system_controller
         private void mapPictureBox_MouseClick(object sender, MouseEventArgs e)
         {
             _mapBeforeClick = (Bitmap)_map.Clone();
+            _clicksBeforeClick = new System.Drawing.Point[] { _data.Click1, _data.Click2 };
             _data.drawClickedWaypoint(ref _map, e.X, e.Y);
             mapPictureBox.Refresh();
 
@@ -105,10 +107,8 @@ namespace system_controller
 
         private void waypointPickCancelled()
         {
-            if (_data.Point1 == "")
-                _data.Click1 = new System.Drawing.Point();
-            else
-                _data.Click2 = new System.Drawing.Point();
+            _data.Click1 = _clicksBeforeClick[0];
+            _data.Click2 = _clicksBeforeClick[1];
             _map = _mapBeforeClick;
             mapPictureBox.Image = _map;
         }
