@@ -1,6 +1,7 @@
 /*
  * Reads key=value pairs from a race folder's map.ini, or the working folder's, into a static
- * dictionary that every caller shares. Errors are caught, reported through updateErrorEvent and kept as the Status text.
+ * dictionary that every caller shares. Errors are caught, reported through updateErrorEvent and
+ * kept as the Status text.
  */
 using System;
 using System.Collections.Generic;
