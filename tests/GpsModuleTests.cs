@@ -6,13 +6,14 @@ namespace Tests
 {
     public class GpsModuleTests
     {
-        private const string GGA = "$GPGGA,123519,4807.038,N,01131.000,E,1,08,0.9,545.4,M,46.9,M,,*47\r\n";
+        private const string GGA = "$GPGGA,123519,4807.038,N,01131.000,E,1,08,0.9,545.4,M,46.9,F,,*47\r\n";
+        private const string BEFORE_FIRST_FIX = "$GPGGA,100001.00,,,,,0,00,99.9,,,,,,*5F\r\n";
         private const string RMC = "$GPRMC,123520,A,4807.038,N,01131.000,E,022.4,084.4,181226,003.1,W*6A\r\n";
         private const string NO_FIX = "$GPGGA,123521,4807.038,N,01131.000,E,0,00,,,M,,M,,*47\r\n";
         private const string RMC_WITHOUT_FIX = "$GPRMC,123522,V,4807.038,N,01131.000,E,099.9,184.4,240394,003.1,E*6A\r\n";
 
         [Fact]
-        public void receiverBurstIsParsedAndShown()
+        public void receiverBurstIsParsedAndShownBetweenSentencesWithoutAFix()
         {
             using (Device device = new Device())
             {
@@ -22,6 +23,12 @@ namespace Tests
                     form.Show();
                     Device.control<CheckBox>(form, "silentCheckBox").Checked = false;
                     TextBox speed = Device.control<TextBox>(form, "speedOverGroundTextBox");
+                    TextBox ggaSentence = Device.control<TextBox>(form, "ggaSentenceTextBox");
+
+                    device.send(string.Concat(System.Linq.Enumerable.Repeat(BEFORE_FIRST_FIX, 15)));
+                    Device.pump(() => ggaSentence.Text.StartsWith("GGA,100001"));
+                    Assert.Equal("0", Device.control<TextBox>(form, "qualityIndicatorTextBox").Text);
+                    Assert.Equal("", Device.control<TextBox>(form, "latDegTextBox").Text);
 
                     device.send(GGA + RMC + GGA + RMC + GGA + RMC + GGA + RMC + GGA + RMC);
                     Device.pump(() => speed.Text == "22.4");
@@ -32,12 +39,19 @@ namespace Tests
                     Assert.Equal("E", Device.control<TextBox>(form, "eastOrWestTextBox").Text);
                     Assert.Equal("8", Device.control<TextBox>(form, "satelitesInViewTextBox").Text);
                     Assert.Equal("545.4", Device.control<TextBox>(form, "antennaAltitudeTextBox").Text);
+                    Assert.Equal("M", Device.control<TextBox>(form, "unitsOfAntennaAltitudeTextBox").Text);
                     Assert.Equal("46.9", Device.control<TextBox>(form, "geoidalSeparationTextBox").Text);
+                    Assert.Equal("F", Device.control<TextBox>(form, "unitsOfGeoidalSeperationTextBox").Text);
+                    Assert.Equal("3.1", Device.control<TextBox>(form, "magneticVariationTextBox").Text);
                     Assert.Equal("22.4", speed.Text);
                     Assert.Equal("84.4", Device.control<TextBox>(form, "trackMadeGoodTextBox").Text);
                     Assert.Equal("W", Device.control<TextBox>(form, "eastOrWestMTextBox").Text);
                     Assert.Equal(new System.DateTime(2026, 12, 18, 12, 35, 20).ToString(), Device.control<TextBox>(form, "rmcTimeTextBox").Text);
-                    Assert.Equal(GGA.Substring(3, GGA.Length - 5), Device.control<TextBox>(form, "ggaSentenceTextBox").Text);
+                    Assert.Equal(GGA.Substring(3, GGA.Length - 5), ggaSentence.Text);
+
+                    device.send(string.Concat(System.Linq.Enumerable.Repeat(BEFORE_FIRST_FIX, 15)));
+                    Device.pump(() => ggaSentence.Text.StartsWith("GGA,100001"));
+                    Assert.Equal("0", Device.control<TextBox>(form, "qualityIndicatorTextBox").Text);
                     strategy.closePort();
                 }
             }

@@ -75,7 +75,7 @@ namespace Tests
         }
 
         [Fact]
-        public void silentBoxLeavesAndReturnsToSilentMode()
+        public void silentBoxLeavesAndReturnsToSilentModeAndEchoesEachBurstOnce()
         {
             using (Device device = new Device())
             using (RS232MainForm form = new RS232MainForm())
@@ -86,6 +86,7 @@ namespace Tests
                 TextBox terminal = Device.control<TextBox>(form, "debugTextBox");
 
                 silent.Checked = false;
+                form.Silent = false;
                 Assert.False(form.Silent);
                 Assert.Equal(RS232MainForm.debugTerminalMode.quiet, form.DebugMode);
                 Assert.True(Device.control<RadioButton>(form, "quietRadioButton").Checked);
@@ -102,7 +103,7 @@ namespace Tests
         }
 
         [Fact]
-        public void verboseModeEchoesSentTextAndThePinChangesOfDtrAndRts()
+        public void verboseModeEchoesSentTextAndThePinChangesOfDtrAndRtsAndTheIndicatorsFollow()
         {
             using (Device device = new Device())
             using (RS232MainForm form = new RS232MainForm())
@@ -114,8 +115,13 @@ namespace Tests
                 Device.pump(() => false);
 
                 form.transmit("x");
+                Button dsr = Device.control<Button>(form, "dsrHoldingButton");
                 Device.control<Button>(form, "dtrEnableButton").PerformClick();
-                Device.pump(() => terminal.Text.Contains("DSR changed to: True"));
+                Device.pump(() => terminal.Text.Contains("DSR changed to: True") && dsr.BackColor == Color.Lime);
+                Assert.Equal(Color.Lime, dsr.BackColor);
+                Device.control<Button>(form, "dtrEnableButton").PerformClick();
+                Device.pump(() => dsr.BackColor != Color.Lime);
+                Assert.Equal(SystemColors.Control, dsr.BackColor);
                 Device.control<Button>(form, "rtsEnableButton").PerformClick();
                 Device.pump(() => terminal.Text.Contains("CTS changed to: True"));
 

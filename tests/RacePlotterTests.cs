@@ -9,9 +9,12 @@ namespace Tests
 {
     public class RacePlotterTests
     {
-        [Fact]
-        public void calibrationWritesTheScaleThatTheNextStartReadsBack()
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        public void calibrationWritesTheScaleThatTheNextStartReadsBackInEitherOrder(int first)
         {
+            System.Drawing.Point[] clicks = { new System.Drawing.Point(100, 80), new System.Drawing.Point(500, 380) };
             string folder = copyRaceFolder();
             using (RacePlotterForm form = new RacePlotterForm())
             {
@@ -20,10 +23,10 @@ namespace Tests
 
                 clickMap(form, 300, 300);
                 chooseFiducial(0, "canceBlutton");
-                clickMap(form, 100, 80);
-                chooseFiducial(0, "selectButton");
-                clickMap(form, 500, 380);
-                chooseFiducial(1, "selectButton");
+                clickMap(form, clicks[first].X, clicks[first].Y);
+                chooseFiducial(first, "selectButton");
+                clickMap(form, clicks[1 - first].X, clicks[1 - first].Y);
+                chooseFiducial(1 - first, "selectButton");
             }
 
             Assert.Equal("scaleDeltaX=5\r\nscaleDeltaY=-3.75\r\nscaleX=" + (100.0 / 488780) + "\r\nscaleY=" + (80.0 / 4874860) + "\r\n",

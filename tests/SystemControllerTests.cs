@@ -29,6 +29,8 @@ namespace Tests
                     click(form, "navigationControllerToolStripMenuItem");
                     click(form, "visionSystemToolStripMenuItem");
                     Device.control<Button>(Device.lastOpen<VisionSystem.VisionSystemMainForm>(), "startCameraButton").PerformClick();
+                    click(form, "insertWaypointToolStripMenuItem");
+                    Assert.Equal("No GPS fix: no waypoint to insert", Device.control<StatusStrip>(form, "statusStrip1").Items[0].Text);
                     platform.send(":1;");
                     navigation.send("bad;");
                     Device.pump(() => log("error").Contains("NavigationStrategy.parsSerialData"));
@@ -64,8 +66,6 @@ namespace Tests
                     Assert.Equal(Color.Red.ToArgb(), ((Bitmap)map.Image).GetPixel(300, 230).ToArgb());
                     Assert.NotEqual(Color.Green.ToArgb(), ((Bitmap)map.Image).GetPixel(300, 300).ToArgb());
 
-                    click(form, "insertWaypointToolStripMenuItem");
-                    Assert.Equal("No GPS fix: no waypoint to insert", Device.control<StatusStrip>(form, "statusStrip1").Items[0].Text);
                     gps.send(GGA + GGA + GGA + GGA + GGA + GGA + GGA + GGA + GGA);
                     Device.pump(() => false);
                     click(form, "insertWaypointToolStripMenuItem");
@@ -146,6 +146,57 @@ namespace Tests
                 Assert.Contains("can't see cone, executing search pattern", events);
                 Assert.Contains("can't see cone, giving up", events);
                 Assert.Contains("finished race", events);
+            }
+        }
+
+        [Fact]
+        public void stopRaceWhileDrivingToTheConeSendsNothingMore()
+        {
+            using (Device platform = new Device())
+            using (Device navigation = new Device())
+            {
+                workingFolder(platform, navigation);
+                Environment.SetEnvironmentVariable("CAMERA_FRAMES", frames(true));
+                using (SystemControllerMainForm form = new SystemControllerMainForm())
+                {
+                    form.Show();
+                    startRace(form, platform, navigation);
+                    int counts = drive(navigation, 0, "prepairing to look for cone");
+                    Device.pump(() => log("event").Contains("see cone"));
+
+                    click(form, "stopRaceToolStripMenuItem");
+                    navigation.received();
+                    platform.received();
+                    drive(navigation, counts, "never");
+
+                    Assert.Empty(navigation.received());
+                    Assert.Empty(platform.received());
+                }
+            }
+        }
+
+        [Fact]
+        public void deadReckoningHeadsEastWithTheCompassEitherSideOfTheWrap()
+        {
+            using (Device platform = new Device())
+            using (Device navigation = new Device())
+            {
+                workingFolder(platform, navigation);
+                using (SystemControllerMainForm form = new SystemControllerMainForm())
+                {
+                    form.Show();
+                    click(form, "startRaceToolStripMenuItem");
+                    for (int i = 1; i <= 9; i++)
+                    {
+                        platform.send(i % 2 == 0 ? "q:7570;" : "q:7370;");
+                        Device.pump(() => true);
+                        navigation.send("a:32934;d:" + (i * 250) + ";");
+                        Device.pump(() => true);
+                    }
+                    click(form, "stopRaceToolStripMenuItem");
+                }
+                string[] last = File.ReadAllLines(Directory.GetFiles("logs/data")[0]).Last().Split('\t');
+                Assert.InRange(double.Parse(last[2]), 488763.5, 488765);
             }
         }
 

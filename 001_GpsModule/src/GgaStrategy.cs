@@ -27,6 +27,9 @@ namespace GpsModule
             try
             {
                 _data.setSentance(sentence);
+                // no fix until this sentence's quality indicator is read, as one without a fix
+                // stops at its empty position
+                _data.setQualityIndicator(0);
                 sentence = sentence.Substring(sentence.IndexOf(",")+1, sentence.Length - sentence.IndexOf(",")-1);
 
                 timeString = sentence.Substring(0, sentence.IndexOf(","));
@@ -53,11 +56,11 @@ namespace GpsModule
                     sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
                     _data.setAntennaAltitude(double.Parse(sentence.Substring(0, sentence.IndexOf(","))));
                     sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
-                    _data.setUnitsOfGeoidalSeperation(sentence.Substring(0, sentence.IndexOf(","))[0]);
+                    _data.setUnitsOfAntennaAltitude(sentence.Substring(0, sentence.IndexOf(","))[0]);
                     sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
                     _data.setGeoidalSeparation(double.Parse(sentence.Substring(0, sentence.IndexOf(","))));
                     sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
-                    _data.setUnitsOfAntennaAltitude(sentence.Substring(0, sentence.IndexOf(","))[0]);
+                    _data.setUnitsOfGeoidalSeperation(sentence.Substring(0, sentence.IndexOf(","))[0]);
                     sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
                     sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
                     sentence = sentence.Substring(sentence.IndexOf("*") + 1, sentence.Length - sentence.IndexOf("*") - 1);

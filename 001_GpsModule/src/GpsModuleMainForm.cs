@@ -98,12 +98,19 @@ namespace GpsModule
 
             ggaTimeTextBox.Text = gga.Time.ToLongTimeString();
             latitudeTextBox.Text = gga.Latitude;
-            latDegTextBox.Text = gga.LatDeg;
-            latMinTextBox.Text = gga.LatMin;
+            // the degree and minute split only while GGA has a fix, as the race uses it
+            if (gga.QualityIndicator > 0)
+            {
+                latDegTextBox.Text = gga.LatDeg;
+                latMinTextBox.Text = gga.LatMin;
+            }
             northOrSouthTextBox.Text = gga.NorthOrSouth.ToString();
             longitudeTextBox.Text = gga.Longitude;
-            lonDegTextBox.Text = gga.LonDeg;
-            lonMinTextBox.Text = gga.LonMin;
+            if (gga.QualityIndicator > 0)
+            {
+                lonDegTextBox.Text = gga.LonDeg;
+                lonMinTextBox.Text = gga.LonMin;
+            }
             eastOrWestTextBox.Text = gga.EastOrWest.ToString();
             qualityIndicatorTextBox.Text = gga.QualityIndicator.ToString();
             satelitesInViewTextBox.Text = gga.SatelitesInView.ToString();

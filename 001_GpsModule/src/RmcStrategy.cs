@@ -62,6 +62,9 @@ namespace GpsModule
                 Y += 2000;
 
                 sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
+                double MagneticVariation;
+                Double.TryParse(sentence.Substring(0, sentence.IndexOf(",")), out MagneticVariation);
+                _data.setMagneticVariation(MagneticVariation);
                 sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
                 _data.setEastOrWestM(sentence.Substring(0, sentence.IndexOf("*"))[0]);
                 sentence = sentence.Substring(sentence.IndexOf("*") + 1, sentence.Length - sentence.IndexOf("*") - 1);

@@ -73,6 +73,14 @@ namespace RacePlotter {
       _calibrationClicks--;
 
       if (_calibrationClicks == 0) {
+        // setScale and the drawing take fiducials.xml's first point as Fiducial1, with its click
+        if (_strategy.Fiducial2 == _strategy.Fiducials[0]) {
+          _strategy.Fiducial2 = _strategy.Fiducial1;
+          _strategy.Fiducial1 = _strategy.Fiducials[0];
+          Point click = _strategy.Click1;
+          _strategy.Click1 = _strategy.Click2;
+          _strategy.Click2 = click;
+        }
         _strategy.setScale();
         _strategy.redrawMap();
         showMap();

@@ -137,15 +137,12 @@ namespace RS232Port
             {
                 _silent = value;
 
-                //clean out the event de delegates
-                if (_silent)
-                {
-                    this.receiveDataEvent -= new receiveDataEventHandler(this.onReceiveData);
-                    this.ctsChangedEvent -= new pinChangedEventHandler(this.onCtsChanged);
-                    this.dsrChangedEvent -= new pinChangedEventHandler(this.onDsrChanged);
-                }
+                //clean out the event de delegates, so each is added at most once
+                this.receiveDataEvent -= new receiveDataEventHandler(this.onReceiveData);
+                this.ctsChangedEvent -= new pinChangedEventHandler(this.onCtsChanged);
+                this.dsrChangedEvent -= new pinChangedEventHandler(this.onDsrChanged);
                 //must add the delegates
-                else
+                if (!_silent)
                 {
                     this.receiveDataEvent += new receiveDataEventHandler(this.onReceiveData);
                     this.ctsChangedEvent += new pinChangedEventHandler(this.onCtsChanged);
@@ -534,6 +531,9 @@ namespace RS232Port
                     dsrStateChangedThread.Start();
                 }
             }
+
+            //repaint the CTS and DSR indicators on the window's thread
+            this.BeginInvoke(new MethodInvoker(this.updateButtons));
         }
         #endregion
         #region Serial Port Event Handlers

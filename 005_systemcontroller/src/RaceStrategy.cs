@@ -90,6 +90,9 @@ namespace system_controller
 		public void shutdownRace()
 		{
 			_data.Navigation.updateDataEvent -= navigateToWaypoint;
+			_data.Navigation.updateDataEvent -= touchCone;
+			_data.Navigation.updateDataEvent -= executeConeSearchPattern;
+			_data.Vision.updateDataEvent -= lookForCone;
 			_dataLog.closeLogFile();
 			_eventLog.closeLogFile();
 
@@ -198,7 +201,10 @@ namespace system_controller
 			if (_previousDistance != _data.Navigation.Data.Meters)
 			{
 				// if the distance traveled has changed, calculate dead reckoning position
-				_currentLocationVector = _vCalc.getPointFromVector(_currentLocationVector, _data.Navigation.Data.Meters - _previousDistance, (_previousHeading + _offsetCompassHeading) / 2);
+				// with the mean of the two headings, across 0/360 when they lie either side of it
+				double heading = (_previousHeading + _offsetCompassHeading) / 2;
+				if (Math.Abs(_previousHeading - _offsetCompassHeading) > 180) heading = (heading + 180) % 360;
+				_currentLocationVector = _vCalc.getPointFromVector(_currentLocationVector, _data.Navigation.Data.Meters - _previousDistance, heading);
 				_previousHeading = _offsetCompassHeading;
 				_previousDistance = _data.Navigation.Data.Meters;
 				distFromPrevWaypoint = _data.Navigation.Data.Meters - distFromPrevWptMark;

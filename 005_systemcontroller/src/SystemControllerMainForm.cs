@@ -21,6 +21,8 @@ namespace system_controller
             InitializeComponent();
             _data = new SystemData();
             _data.ErrorLogger.updateStatusEvent += new Logger.updateStatusEventHandler(this.showErrorLine);
+            // the GPS port opens at start, so the receiver has its fix by the first Insert Waypoint
+            _data.initGps();
 
             _map = new Bitmap(_data.MapFileName);
             mapPictureBox.Image = _map;
@@ -60,7 +62,8 @@ namespace system_controller
 
         private void showEventLine()
         {
-            showLogLine(_race.EventLog.DataString);
+            if (_race != null)
+                showLogLine(_race.EventLog.DataString);
         }
 
         /// <summary>
