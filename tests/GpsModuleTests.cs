@@ -1,3 +1,6 @@
+using System;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using GpsModule;
 using Xunit;
@@ -93,6 +96,48 @@ namespace Tests
                     Assert.Equal(22.4, strategy.Rmc.Data.SpeedOverGround);
                     strategy.closePort();
                 }
+            }
+        }
+
+        [Fact]
+        public void sentencesReadTheSameInAnyCultureAndTimeZoneAndWithEmptyFields()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            string zone = Environment.GetEnvironmentVariable("TZ");
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                // a zone whose date is not the UTC date at this hour
+                Environment.SetEnvironmentVariable("TZ", DateTime.UtcNow.Hour < 12 ? "Etc/GMT+12" : "Etc/GMT-14");
+                TimeZoneInfo.ClearCachedData();
+                GgaStrategy gga = new GgaStrategy();
+                RmcStrategy rmc = new RmcStrategy();
+                string error = null;
+                gga.updateErrorEvent += e => error = e.Message;
+                rmc.updateErrorEvent += e => error = e.Message;
+
+                gga.parseSentance(BEFORE_FIRST_FIX.Substring(3, BEFORE_FIRST_FIX.Length - 5));
+                Assert.Null(error);
+                Assert.Equal(DateTime.UtcNow.Date.AddHours(10).AddSeconds(1), gga.Data.Time);
+
+                gga.parseSentance(GGA.Substring(3, GGA.Length - 5));
+                rmc.parseSentance(RMC.Substring(3, RMC.Length - 5));
+                Assert.Equal(0.9, gga.Data.HorizontalDilutionOfPrecision);
+                Assert.Equal(545.4, gga.Data.AntennaAltitude);
+                Assert.Equal(46.9, gga.Data.GeoidalSeparation);
+                Assert.Equal(22.4, rmc.Data.SpeedOverGround);
+                Assert.Equal(84.4, rmc.Data.TrackMadeGood);
+                Assert.Equal(3.1, rmc.Data.MagneticVariation);
+
+                rmc.parseSentance("RMC,123522,A,4807.038,N,01131.000,E,022.4,084.4,181226,,*6A");
+                Assert.Null(error);
+                Assert.Equal(new DateTime(2026, 12, 18, 12, 35, 22), rmc.Data.Time);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                Environment.SetEnvironmentVariable("TZ", zone);
+                TimeZoneInfo.ClearCachedData();
             }
         }
 

@@ -43,13 +43,17 @@ namespace Tests
         }
 
         [Fact]
-        public void frameWithoutColonIsReported()
+        public void partialFieldIsSkippedAndFrameWithoutColonIsReported()
         {
             using (Device device = new Device())
             {
                 NavigationStrategy strategy = new NavigationStrategy(device.PortName, 500);
                 string error = null;
                 strategy.updateErrorEvent += e => error = e.Message;
+
+                strategy.parsSerialData("12345;b:6;");
+                Assert.Null(error);
+                Assert.Equal(6, strategy.Data.YAcc);
 
                 strategy.parsSerialData("a:32934;bad;");
 

@@ -40,6 +40,23 @@ namespace Tests
         }
 
         [Fact]
+        public void framesAfterAPartialFieldAreRead()
+        {
+            using (Device device = new Device())
+            {
+                PlatformStrategy strategy = new PlatformStrategy(device.PortName, 0);
+                string error = null;
+                strategy.updateErrorEvent += e => error = e.Message;
+
+                strategy.parsSerialData("12345;b:6;");
+
+                Assert.Null(error);
+                Assert.Equal(6, strategy.Data.MicroBatteryRaw);
+                strategy.closePort();
+            }
+        }
+
+        [Fact]
         public void buttonsSendTheirCommandFrames()
         {
             using (Device device = new Device())

@@ -26,8 +26,10 @@ namespace Tests
                 Device.control<Button>(form, "sendDataButton").PerformClick();
                 Assert.Equal("hello", device.receivedText());
 
-                Device.control<ComboBox>(form, "commandComboBox").SelectedIndex = 0;
                 Device.control<TextBox>(form, "sendByteTextBox").Text = "-1";
+                Device.control<Button>(form, "sendByteButton").PerformClick();
+                Assert.Empty(device.received());
+                Device.control<ComboBox>(form, "commandComboBox").SelectedIndex = 0;
                 Device.control<Button>(form, "sendByteButton").PerformClick();
                 Assert.Equal(new byte[] { (byte)'a', (byte)':', 255, (byte)';' }, device.received());
 
@@ -94,6 +96,14 @@ namespace Tests
                 device.send("abc");
                 Device.pump(() => terminal.Text.Contains("abc"));
                 Assert.Equal("abc", terminal.Text);
+
+                // two bursts read before the window shows the first
+                device.send("def");
+                System.Threading.Thread.Sleep(50);
+                SerialDriver.Driver.poll();
+                device.send("ghi");
+                Device.pump(() => terminal.Text.Length >= 9);
+                Assert.Equal("abcdefghi", terminal.Text);
 
                 silent.Checked = true;
                 Assert.True(form.Silent);

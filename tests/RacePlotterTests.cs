@@ -61,6 +61,19 @@ namespace Tests
             Assert.Contains("note=\"cone\" handle=\"cone\" x=\"488845.5\" y=\"4874805\"", saved);
         }
 
+        [Fact]
+        public void mapIniWithoutALineBreakAtItsEndIsReadWhole()
+        {
+            string ini = Path.Combine(copyRaceFolder(), "map.ini");
+            File.WriteAllText(ini, File.ReadAllText(ini).TrimEnd());
+            using (RacePlotterForm form = new RacePlotterForm())
+            {
+                object strategy = typeof(RacePlotterForm).GetField("_strategy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal("ok", Device.control<StatusStrip>(form, "statusStrip1").Items[0].Text);
+                Assert.NotEqual(new System.Drawing.Point(), strategy.GetType().GetProperty("Click2").GetValue(strategy));
+            }
+        }
+
         /*
          * the shipped race folder in a new working folder
          */

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using system_controller;
 using Xunit;
@@ -13,6 +14,7 @@ namespace Tests
     public class SystemControllerTests
     {
         private const string GGA = "$GPGGA,183000.00,4401.5930,N,12308.4132,W,1,08,0.9,130.4,M,-21.3,M,,*5C\r\n";
+        private const string NO_FIX = "$GPGGA,183001.00,,,,,0,00,99.9,,,,,,*5F\r\n";
 
         [Fact]
         public void settingsAreReadAndErrorsOfEveryPartAreLogged()
@@ -130,16 +132,24 @@ namespace Tests
             using (Device navigation = new Device())
             {
                 workingFolder(platform, navigation, "search_distance=1");
+                // the finish is a cone too, looked for after the first one was given up
+                File.WriteAllText("waypoints.xml", File.ReadAllText("waypoints.xml").Replace("note=\"\" handle=\"finish\"", "note=\"cone\" handle=\"finish\""));
                 Environment.SetEnvironmentVariable("CAMERA_FRAMES", frames(false));
                 using (SystemControllerMainForm form = new SystemControllerMainForm())
                 {
                     form.Show();
                     startRace(form, platform, navigation);
 
-                    int counts = drive(navigation, 0, "prepairing to look for cone");
-                    Device.pump(() => false);
-                    for (int i = 0; i < 5 && !log("event").Contains("executing search pattern"); i++)
-                        Device.pump(() => log("event").Contains("executing search pattern"));
+                    int counts = 0;
+                    for (int times = 1; times <= 2; times++)
+                    {
+                        counts = drive(navigation, counts, "prepairing to look for cone", times);
+                        Device.pump(() => false);
+                        Assert.Equal(times - 1, occurrences("executing search pattern"));
+                        for (int i = 0; i < 5 && occurrences("executing search pattern") < times; i++)
+                            Device.pump(() => occurrences("executing search pattern") == times);
+                        counts = drive(navigation, counts, "giving up", times);
+                    }
                     counts = drive(navigation, counts, "finished race");
                 }
                 string events = log("event");
@@ -150,7 +160,7 @@ namespace Tests
         }
 
         [Fact]
-        public void stopRaceWhileDrivingToTheConeSendsNothingMore()
+        public void stopRaceWhileDrivingToTheConeSendsNothingMoreAndStopsTheCamera()
         {
             using (Device platform = new Device())
             using (Device navigation = new Device())
@@ -168,11 +178,76 @@ namespace Tests
                     navigation.received();
                     platform.received();
                     drive(navigation, counts, "never");
+                    object data = typeof(SystemControllerMainForm).GetField("_data", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                    int frames = 0;
+                    ((VisionSystem.VisionSystemMainForm)data.GetType().GetProperty("Vision").GetValue(data)).updateDataEvent += () => frames++;
+                    Thread.Sleep(300);
 
                     Assert.Empty(navigation.received());
                     Assert.Empty(platform.received());
+                    Assert.Equal(0, frames);
                 }
             }
+        }
+
+        [Fact]
+        public void coneLostWhileApproachingIsLookedForAgainBeforeTheSearch()
+        {
+            using (Device platform = new Device())
+            using (Device navigation = new Device())
+            {
+                workingFolder(platform, navigation);
+                string cone = frames(true);
+                Environment.SetEnvironmentVariable("CAMERA_FRAMES", cone);
+                using (SystemControllerMainForm form = new SystemControllerMainForm())
+                {
+                    form.Show();
+                    startRace(form, platform, navigation);
+                    int counts = drive(navigation, 0, "prepairing to look for cone");
+                    Device.pump(() => log("event").Contains("see cone"));
+
+                    File.Replace(Path.Combine(frames(false), "1.png"), Path.Combine(cone, "1.png"), null);
+                    Thread.Sleep(300);
+                    drive(navigation, counts, "lost sight of cone");
+                    Device.pump(() => false);
+                    click(form, "stopRaceToolStripMenuItem");
+                }
+                Assert.Contains("lost sight of cone, resuming looking", log("event"));
+                Assert.DoesNotContain("executing search pattern", log("event"));
+            }
+        }
+
+        [Fact]
+        public void lostGpsFixIsNoLongerBlendedIntoTheLocation()
+        {
+            using (Device gps = new Device())
+            using (Device platform = new Device())
+            using (Device navigation = new Device())
+            {
+                workingFolder(platform, navigation, "gps_module_port_name=" + gps.PortName);
+                using (SystemControllerMainForm form = new SystemControllerMainForm())
+                {
+                    form.Show();
+                    startRace(form, platform, navigation);
+                    gps.send(string.Concat(Enumerable.Repeat(GGA, 9)));
+                    Device.pump(() => true);
+                    drive(navigation, 0, "never", 1, 1);
+                    gps.send(string.Concat(Enumerable.Repeat(NO_FIX, 15)));
+                    Device.pump(() => true);
+                    drive(navigation, 250, "never", 1, 1);
+                    click(form, "stopRaceToolStripMenuItem");
+                }
+                string[][] lines = File.ReadAllLines(Directory.GetFiles("logs/data")[0]).Skip(1).Select(l => l.Split('\t')).ToArray();
+                Assert.NotEqual(lines[0][2], lines[0][6]);
+                Assert.Equal(lines[1][2], lines[1][6]);
+            }
+        }
+
+        [Fact]
+        public void waypointInsertsIntoARouteOfOneWaypoint()
+        {
+            using (WaypointInserter inserter = new WaypointInserter(new UtmConvert.UtmPoint(), 1))
+                Assert.Equal(1, inserter.getInsertedWaypointIndex());
         }
 
         [Fact]
@@ -234,17 +309,22 @@ namespace Tests
 
         /*
          * navigation frames whose encoder counts grow by half a metre each, until the event log
-         * holds the given text
+         * holds the given text the given times, or the given number of frames was sent
          */
-        private static int drive(Device navigation, int counts, string until)
+        private static int drive(Device navigation, int counts, string until, int times = 1, int frames = 60)
         {
-            for (int i = 0; i < 60 && !log("event").Contains(until); i++)
+            for (int i = 0; i < frames && occurrences(until) < times; i++)
             {
                 counts += 250;
                 navigation.send("a:32934;d:" + counts + ";");
                 Device.pump(() => true);
             }
             return counts;
+        }
+
+        private static int occurrences(string text)
+        {
+            return log("event").Split(new[] { text }, StringSplitOptions.None).Length - 1;
         }
 
         private static string log(string kind)

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace GpsModule
 {
@@ -27,8 +28,8 @@ namespace GpsModule
             try
             {
                 _data.setSentance(sentence);
-                // no fix until this sentence's quality indicator is read, as one without a fix
-                // stops at its empty position
+                // no fix until this sentence's quality indicator is read, as one that fails
+                // stops before it
                 _data.setQualityIndicator(0);
                 sentence = sentence.Substring(sentence.IndexOf(",")+1, sentence.Length - sentence.IndexOf(",")-1);
 
@@ -40,11 +41,12 @@ namespace GpsModule
                 sentence = sentence.Substring(sentence.IndexOf(",")+1, sentence.Length - sentence.IndexOf(",")-1);
                 _data.setLatitude(sentence.Substring(0, sentence.IndexOf(",")));
                 sentence = sentence.Substring(sentence.IndexOf(",")+1, sentence.Length - sentence.IndexOf(",")-1);
-                _data.setNorthOrSouth(sentence.Substring(0,sentence.IndexOf(","))[0]);
+                // without a fix the position fields are empty, and an empty letter is a space
+                _data.setNorthOrSouth(sentence.Substring(0,sentence.IndexOf(",")).PadRight(1)[0]);
                 sentence = sentence.Substring(sentence.IndexOf(",")+1, sentence.Length - sentence.IndexOf(",")-1);
                 _data.setLongitude(sentence.Substring(0, sentence.IndexOf(",")));
                 sentence = sentence.Substring(sentence.IndexOf(",")+1, sentence.Length - sentence.IndexOf(",")-1);
-                _data.setEastOrWest(sentence.Substring(0,sentence.IndexOf(","))[0]);
+                _data.setEastOrWest(sentence.Substring(0,sentence.IndexOf(",")).PadRight(1)[0]);
                 sentence = sentence.Substring(sentence.IndexOf(",")+1, sentence.Length - sentence.IndexOf(",")-1);
                 _data.setQualityIndicator(int.Parse(sentence.Substring(0,sentence.IndexOf(","))));
                 if (_data.QualityIndicator > 0)
@@ -52,13 +54,13 @@ namespace GpsModule
                     sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
                     _data.setSatelitesInView(int.Parse(sentence.Substring(0, sentence.IndexOf(","))));
                     sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
-                    _data.setHorizontalDilutionOfPrecision(double.Parse(sentence.Substring(0, sentence.IndexOf(","))));
+                    _data.setHorizontalDilutionOfPrecision(double.Parse(sentence.Substring(0, sentence.IndexOf(",")), CultureInfo.InvariantCulture));
                     sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
-                    _data.setAntennaAltitude(double.Parse(sentence.Substring(0, sentence.IndexOf(","))));
+                    _data.setAntennaAltitude(double.Parse(sentence.Substring(0, sentence.IndexOf(",")), CultureInfo.InvariantCulture));
                     sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
                     _data.setUnitsOfAntennaAltitude(sentence.Substring(0, sentence.IndexOf(","))[0]);
                     sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
-                    _data.setGeoidalSeparation(double.Parse(sentence.Substring(0, sentence.IndexOf(","))));
+                    _data.setGeoidalSeparation(double.Parse(sentence.Substring(0, sentence.IndexOf(",")), CultureInfo.InvariantCulture));
                     sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
                     _data.setUnitsOfGeoidalSeperation(sentence.Substring(0, sentence.IndexOf(","))[0]);
                     sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
@@ -66,7 +68,7 @@ namespace GpsModule
                     sentence = sentence.Substring(sentence.IndexOf("*") + 1, sentence.Length - sentence.IndexOf("*") - 1);
                 }
                
-                _data.setTime(new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, Hours, Minutes, Seconds, DateTimeKind.Utc));
+                _data.setTime(new DateTime(DateTime.UtcNow.Year, DateTime.UtcNow.Month, DateTime.UtcNow.Day, Hours, Minutes, Seconds, DateTimeKind.Utc));
             } catch (Exception e) {
                 if (updateErrorEvent != null)
                     this.updateErrorEvent(e);

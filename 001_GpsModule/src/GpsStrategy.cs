@@ -56,7 +56,8 @@ namespace GpsModule
 
         private void receiveData()
         {
-            _data.setBuffer(_rs232.SerialData);
+            // a sentence split between two reads is joined with the part kept from the last one
+            _data.setBuffer(_data.Buffer + _rs232.SerialData);
             
             String buf = _data.Buffer;
             try
@@ -68,13 +69,14 @@ namespace GpsModule
                 {
                     string sentance = buf.Substring(buf.IndexOf("$GP")+3, buf.IndexOf("\r\n", buf.IndexOf("$GP")) - (buf.IndexOf("$GP")+3));
 
-                    buf = buf.Remove(0, buf.IndexOf("\r\n")+2);
+                    buf = buf.Remove(0, buf.IndexOf("\r\n", buf.IndexOf("$GP"))+2);
                    
                     if (sentance.Contains("GGA"))
                         _gga.parseSentance(sentance);
                     else if (sentance.Contains("RMC") && _gga.Data.QualityIndicator>0)
                         _rmc.parseSentance(sentance);
                 }
+                _data.setBuffer(buf.Remove(0, buf.LastIndexOf("\n") + 1));
             } catch(Exception e) {
                 base.updateError(e);
                 _data.flushBuffer();

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace GpsModule
 {
@@ -46,9 +47,9 @@ namespace GpsModule
                 sentence = sentence.Substring(sentence.IndexOf(",")+1, sentence.Length - sentence.IndexOf(",")-1);
                 _data.setEastOrWest(sentence.Substring(0,sentence.IndexOf(","))[0]);
                 sentence = sentence.Substring(sentence.IndexOf(",")+1, sentence.Length - sentence.IndexOf(",")-1);
-                _data.setSpeedOverGround(double.Parse(sentence.Substring(0,sentence.IndexOf(","))));
+                _data.setSpeedOverGround(double.Parse(sentence.Substring(0,sentence.IndexOf(",")), CultureInfo.InvariantCulture));
                 sentence = sentence.Substring(sentence.IndexOf(",")+1, sentence.Length - sentence.IndexOf(",")-1);
-                _data.setTrackMadeGood(double.Parse(sentence.Substring(0,sentence.IndexOf(","))));
+                _data.setTrackMadeGood(double.Parse(sentence.Substring(0,sentence.IndexOf(",")), CultureInfo.InvariantCulture));
 
 
                 sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
@@ -63,10 +64,11 @@ namespace GpsModule
 
                 sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
                 double MagneticVariation;
-                Double.TryParse(sentence.Substring(0, sentence.IndexOf(",")), out MagneticVariation);
+                Double.TryParse(sentence.Substring(0, sentence.IndexOf(",")), NumberStyles.Float, CultureInfo.InvariantCulture, out MagneticVariation);
                 _data.setMagneticVariation(MagneticVariation);
                 sentence = sentence.Substring(sentence.IndexOf(",") + 1, sentence.Length - sentence.IndexOf(",") - 1);
-                _data.setEastOrWestM(sentence.Substring(0, sentence.IndexOf("*"))[0]);
+                // an empty variation has an empty letter too, read as a space
+                _data.setEastOrWestM(sentence.Substring(0, sentence.IndexOf("*")).PadRight(1)[0]);
                 sentence = sentence.Substring(sentence.IndexOf("*") + 1, sentence.Length - sentence.IndexOf("*") - 1);
 
 

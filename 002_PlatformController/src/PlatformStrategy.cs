@@ -140,7 +140,9 @@ namespace PlatformController
 
                 while (buffer.Contains(":") && buffer.Contains(";"))
                 {
-                    serialBuffer = buffer.Substring(buffer.IndexOf(":") - 1, buffer.IndexOf(";"));
+                    // the field runs from the code before the first ":" to the ";" after it, past
+                    // any partial field ahead of it
+                    serialBuffer = buffer.Substring(buffer.IndexOf(":") - 1, buffer.IndexOf(";", buffer.IndexOf(":")) - buffer.IndexOf(":") + 1);
                     serailFunctionCode = serialBuffer[0];
                     serialBuffer = serialBuffer.Remove(0, 2);
 
@@ -209,7 +211,7 @@ namespace PlatformController
                         default: break;
                     }
 
-                    buffer = buffer.Substring(buffer.IndexOf(";") + 1, buffer.Length - (buffer.IndexOf(";") + 1));
+                    buffer = buffer.Substring(buffer.IndexOf(";", buffer.IndexOf(":")) + 1);
 
                 }
             }

@@ -52,7 +52,8 @@ namespace RacePlotter {
       try {
         reader = new StreamReader(iniPath + ".\\map.ini");
 
-        string data = reader.ReadToEnd();
+        // the last line may end without a line break
+        string data = reader.ReadToEnd() + "\r\n";
         reader.Close();
 
         //Parameter values

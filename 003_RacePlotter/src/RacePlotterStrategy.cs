@@ -126,6 +126,9 @@ namespace RacePlotter {
     }
 
     private void drawFiducials() {
+      // the map drawn before is let go with its file
+      if (this._raceMap != null)
+        this._raceMap.Dispose();
       this._raceMap = new Bitmap(_racePath + "map.jpg");
 
       Graphics drawingArea = Graphics.FromImage(_raceMap);
@@ -152,6 +155,8 @@ namespace RacePlotter {
       drawingArea.DrawLine(redPen, x - 7, y, x + 7, y);
       drawingArea.DrawLine(redPen, x, y - 7, x, y + 7);
 
+      drawingArea.Dispose();
+      redPen.Dispose();
     }
 
     public void drawRacePath(ref Bitmap map) {
@@ -200,18 +205,23 @@ namespace RacePlotter {
         if (i > 0) {
           drawingArea.DrawLine(
             redPen,
-            x * (float)_scaleX + prevX,
-            y * (float)_scaleY + prevY,
+            prevX,
+            prevY,
             x * (float)_scaleX + dx * (float)_scaleDeltaX,
             y * (float)_scaleY + dy * (float)_scaleDeltaY
           );
         }
 
         prevX =
-          (float)(_scaleX) + dx * (float)_scaleDeltaX;
+          x * (float)_scaleX + dx * (float)_scaleDeltaX;
         prevY =
-          (float)(_scaleY) + dy * (float)_scaleDeltaY;
+          y * (float)_scaleY + dy * (float)_scaleDeltaY;
       }
+
+      drawingArea.Dispose();
+      redPen.Dispose();
+      orangeBrush.Dispose();
+      grayBrush.Dispose();
     }
 
     public void drawRobotPosition(ref Bitmap map, UtmPoint p) {
@@ -252,6 +262,11 @@ namespace RacePlotter {
             (float)(15)
           );
         }
+
+        drawingArea.Dispose();
+        redPen.Dispose();
+        pinkBrush.Dispose();
+        yellowBrush.Dispose();
     }
 
     /// <summary>
@@ -281,6 +296,8 @@ namespace RacePlotter {
 
       drawingArea.FillEllipse(greenBrush, x - 7, y - 7, 15, 15);
 
+      drawingArea.Dispose();
+      greenBrush.Dispose();
 
     }
 
@@ -311,8 +328,7 @@ namespace RacePlotter {
     }
 
     private void writeIniFile() {
-      // Overwrites map.ini with four key=value lines, each ending in \r\n as readIniParameters
-      // requires.
+      // Overwrites map.ini with four key=value lines, each ending in \r\n.
       StreamWriter writer = new StreamWriter(_racePath + "map.ini");
 
       writer.Write(

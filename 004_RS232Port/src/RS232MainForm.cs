@@ -599,6 +599,7 @@ namespace RS232Port
             // port is checked before BytesToRead is read.
             if (_port.IsOpen)
             {
+                string data;
                 try
                 {
                     //parse the data
@@ -608,23 +609,28 @@ namespace RS232Port
                     _port.Read(_serialBytes, 0, _serialBytes.Length);
 
                     //now convert the data to an ordinary string
-                    _serialData = Encoding.ASCII.GetString(_serialBytes);
+                    data = Encoding.ASCII.GetString(_serialBytes);
                 }
                 catch (Exception)
                 {
                     //whatever is left over in the buffer will corrupt the next
                     //series fo incoming data
                     _port.DiscardInBuffer();
+                    // the burst is lost: no event is raised with the one before
+                    return;
                 }
 
                 //pulse the event
                 if (_silent && receiveDataEvent != null)
+                {
+                    _serialData = data;
                     receiveDataEvent();
+                }
                 else if (receiveDataEvent != null) 
                 {
-                    // One new thread per received burst in non-silent mode. Each one ends once its
-                    // Invoke has returned.
-                    receiveDataThread = new Thread(new ThreadStart(onReceiveData));
+                    // One new thread per received burst in non-silent mode. It hands its own burst
+                    // to the handlers on the UI thread, and ends once its Invoke has returned.
+                    receiveDataThread = new Thread(new ThreadStart(delegate { this.Invoke(new MethodInvoker(delegate { _serialData = data; receiveDataEvent(); })); }));
                     receiveDataThread.Start();
                 }
             }
@@ -643,9 +649,7 @@ namespace RS232Port
             bool test = !debugTextBox.InvokeRequired;
             if (!test)
             {
-                // Invoke blocks until the UI thread has run the handlers. _serialData can be
-                // replaced by the next DataReceived before then, so a line may show newer data
-                // than the burst that raised it.
+                // Invoke blocks until the UI thread has run the handlers.
                 this.Invoke(this.receiveDataEvent);
             }
             else
@@ -1031,13 +1035,17 @@ namespace RS232Port
             //the idea behind these parse methods are so that if you use a dash (negative) then it will still work.  In most
             //cases it will work and the various devices will convert it to a positive by subtracting it from 256.
             Int16 tmp = 0; //use an int to test for overflow before using casting a cast
-            // A failed parse leaves tmp at 0, so text that is not a number sends a zero command
-            // byte. The cast to byte keeps the low 8 bits: -1 becomes 255, -128 becomes 128, and
-            // 300 becomes 44.
-            Int16.TryParse(sendByteTextBox.Text, out tmp);
+            // Text that is not a number sends nothing. The cast to byte keeps the low 8 bits: -1
+            // becomes 255, -128 becomes 128, and 300 becomes 44.
+            // The command combo has no default selection, so SelectedItem is null and nothing is
+            // sent until the user picks a letter. Only the first character of the item is sent as
+            // the header byte.
+            if (!Int16.TryParse(sendByteTextBox.Text, out tmp) || commandComboBox.SelectedItem == null)
+            {
+                updateStatusMessage("choose a command and enter a number");
+                return;
+            }
             
-            // The command combo has no default selection, so SelectedItem is null until the user
-            // picks a letter. Only the first character of the item is sent as the header byte.
             sendSerialCommand(commandComboBox.SelectedItem.ToString()[0], (byte)tmp);
         }
 

@@ -93,6 +93,7 @@ namespace system_controller
 			_data.Navigation.updateDataEvent -= touchCone;
 			_data.Navigation.updateDataEvent -= executeConeSearchPattern;
 			_data.Vision.updateDataEvent -= lookForCone;
+			if (_lookingForCone) _data.Vision.stopCamera();
 			_dataLog.closeLogFile();
 			_eventLog.closeLogFile();
 
@@ -195,6 +196,7 @@ namespace system_controller
 				_data.ConvertUtm.convertLatLonToUtm(UtmConvert.ConvertDegRad.getRadians(_data.Gps.Gga.Data.LatDeg, _data.Gps.Gga.Data.LatMin, _data.Gps.Gga.Data.NorthOrSouth), UtmConvert.ConvertDegRad.getRadians(_data.Gps.Gga.Data.LonDeg, _data.Gps.Gga.Data.LonMin, _data.Gps.Gga.Data.EastOrWest));
 				_currentLocationGps = new UtmConvert.UtmPoint(new UtmConvert.Point(_data.ConvertUtm.Easting, _data.ConvertUtm.Northing), _data.ConvertUtm.Zone, "", "");
 			}
+			else _gpsPositionConf = 0; // no fix, no faith in the last GPS position
 			
 			calculateOffsetCompassHeading();
 
@@ -356,6 +358,7 @@ namespace system_controller
 			else if (_viewAttempts > 32)
 			{
 				_data.Vision.updateDataEvent -= lookForCone;
+				_viewAttempts = 0;
 				elapsedMetersMark = _data.Navigation.Data.Meters;
 				_data.Platform.redLedOff();
 				_eventLog.write(DateTime.Now + ": can't see cone, executing search pattern\r\n");
@@ -399,6 +402,7 @@ namespace system_controller
 						_data.Navigation.updateDataEvent -= touchCone;
 						_data.Platform.redLedOff();
 						_eventLog.write(DateTime.Now + ": lost sight of cone, resuming looking\r\n");
+						_viewAttempts = 0;
 						_data.Vision.updateDataEvent += lookForCone;
 					}
 				}

@@ -229,11 +229,18 @@ namespace system_controller
                 else
                     g.FillEllipse(sb, oldtempx * _scaleX + tempx * _scaleDeltaX - (float)(CIRCLE_DIAMETER / 2), oldtempy * _scaleY + tempy * _scaleDeltaY - (float)(CIRCLE_DIAMETER / 2), CIRCLE_DIAMETER, CIRCLE_DIAMETER);
 
-                g.DrawLine(p, oldtempx * _scaleX + oldx, oldtempy * _scaleY + oldy, oldtempx * _scaleX + tempx * _scaleDeltaX, oldtempy * _scaleY + tempy * _scaleDeltaY);
-                oldx = _scaleX + tempx * _scaleDeltaX;
-                oldy = _scaleY + tempy * _scaleDeltaY;
+                // each segment runs from the waypoint before
+                if (i > 0)
+                    g.DrawLine(p, oldx, oldy, oldtempx * _scaleX + tempx * _scaleDeltaX, oldtempy * _scaleY + tempy * _scaleDeltaY);
+                oldx = oldtempx * _scaleX + tempx * _scaleDeltaX;
+                oldy = oldtempy * _scaleY + tempy * _scaleDeltaY;
                 i++;
             }
+
+            g.Dispose();
+            p.Dispose();
+            sb.Dispose();
+            gray.Dispose();
         }
 
         public void drawCurrentPosition(ref Bitmap map, UtmPoint point, Color color)
@@ -254,6 +261,8 @@ namespace system_controller
             tempx = tempx * _scaleX + tempnewx * _scaleDeltaX - (float)(CIRCLE_DIAMETER * 3.0f/8.0f);
             tempy = tempy * _scaleY + tempnewy * _scaleDeltaY - (float)(CIRCLE_DIAMETER * 3.0f / 8.0f);
             g.FillEllipse(sb, tempx, tempy, CIRCLE_DIAMETER * 3.0f / 4.0f, CIRCLE_DIAMETER * 3.0f / 4.0f);
+            g.Dispose();
+            sb.Dispose();
         }
 
         public void drawClickedWaypoint(ref Bitmap map, int x, int y)
@@ -272,6 +281,8 @@ namespace system_controller
             Graphics g = Graphics.FromImage(map);
             SolidBrush sb = new SolidBrush(Color.Green);
             g.FillEllipse(sb, x - 8, y - 8, CIRCLE_DIAMETER, CIRCLE_DIAMETER);
+            g.Dispose();
+            sb.Dispose();
         }
 
         ~SystemData()

@@ -23,6 +23,9 @@ namespace system_controller
 
             for (int i = 1; i < _pntCnt; i++)
                 this.pointIndexListBox.Items.Add(i);
+            // a route of one waypoint or none takes the new one at its end
+            if (this.pointIndexListBox.Items.Count == 0)
+                this.pointIndexListBox.Items.Add(_pntCnt);
 
             this.pointIndexListBox.SelectedIndex = 0;
             this.Text = "Insert Waypoint: " + Math.Round(_pt.Point.X, 2) + ", " + Math.Round(_pt.Point.Y, 2);

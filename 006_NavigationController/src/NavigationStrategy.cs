@@ -106,7 +106,9 @@ namespace NavigationController {
 
                while (buffer.Length > 0) {
 
-                   strData = buffer.Substring(buffer.IndexOf(":") - 1, buffer.IndexOf(";"));
+                   // the field runs from the code before the first ":" to the ";" after it, past
+                   // any partial field ahead of it
+                   strData = buffer.Substring(buffer.IndexOf(":") - 1, buffer.IndexOf(";", buffer.IndexOf(":")) - buffer.IndexOf(":") + 1);
 
                    cmd = strData[0];
 
@@ -180,7 +182,7 @@ namespace NavigationController {
 
                    }
 
-                   buffer = buffer.Substring(buffer.IndexOf(";") + 1, buffer.Length - (buffer.IndexOf(";") + 1));
+                   buffer = buffer.Substring(buffer.IndexOf(";", buffer.IndexOf(":")) + 1);
                }
 
 
