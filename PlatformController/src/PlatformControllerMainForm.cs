@@ -212,10 +212,10 @@ namespace PlatformController
             myProcess.StartInfo.WorkingDirectory = @"C:\Program Files\Coridium\bin\";
             myProcess.Start();
 
-            System.Diagnostics.Process io = new System.Diagnostics.Process();
+            System.Diagnostics.Process notepadProcess = new System.Diagnostics.Process();
 
-            io.StartInfo.FileName = @"C:\Program Files\Notepad++\notepad++.exe";
-            io.Start();
+            notepadProcess.StartInfo.FileName = @"C:\Program Files\Notepad++\notepad++.exe";
+            notepadProcess.Start();
         }
 
         /// <summary>

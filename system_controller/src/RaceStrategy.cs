@@ -225,7 +225,7 @@ namespace system_controller
 			}
 		}
 
-		private void checkArrivedAtWaypointWaypoint()
+		private void checkArrivedAtWaypoint()
 		{
 			// calculate delta for vector
 			_xDelta = _data.Parser.UtmPointSetList[0].Points[_pointCount].Point.X - _currentLocation.Point.X;
@@ -252,7 +252,7 @@ namespace system_controller
 			else
 			{
 				updateCurrentLocation();
-				if (!_lookingForCone) checkArrivedAtWaypointWaypoint();
+				if (!_lookingForCone) checkArrivedAtWaypoint();
 				calculateTheta();
 				calculateCrossTrackError();
 				determineTurnDirection();

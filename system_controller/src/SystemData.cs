@@ -213,27 +213,27 @@ namespace system_controller
             SolidBrush sb = new SolidBrush(Color.Orange);
             SolidBrush gray = new SolidBrush(Color.Gray);
 
-            float oldx = 0.0f;
-            float oldy = 0.0f;
+            float prevX = 0.0f;
+            float prevY = 0.0f;
             int i = 0;
 
             while (i < _parser.UtmPointSetList[0].Points.Count)
             {
-                float tempx = (float)_parser.UtmPointSetList[0].Points[i].Point.X - (float)_utmPoint1.Point.X;
-                float tempy = (float)_parser.UtmPointSetList[0].Points[i].Point.Y - (float)_utmPoint1.Point.Y;
-                float oldtempx = (float)_parser.UtmPointSetList[0].Points[i].Point.X;
-                float oldtempy = (float)_parser.UtmPointSetList[0].Points[i].Point.Y;
+                float deltaX = (float)_parser.UtmPointSetList[0].Points[i].Point.X - (float)_utmPoint1.Point.X;
+                float deltaY = (float)_parser.UtmPointSetList[0].Points[i].Point.Y - (float)_utmPoint1.Point.Y;
+                float x = (float)_parser.UtmPointSetList[0].Points[i].Point.X;
+                float y = (float)_parser.UtmPointSetList[0].Points[i].Point.Y;
 
                 if (_parser.UtmPointSetList[0].Points[i].Note == "dummy")
-                    g.FillEllipse(gray, oldtempx * _scaleX + tempx * _scaleDeltaX - (float)(CIRCLE_DIAMETER / 2), oldtempy * _scaleY + tempy * _scaleDeltaY - (float)(CIRCLE_DIAMETER / 2), CIRCLE_DIAMETER, CIRCLE_DIAMETER);
+                    g.FillEllipse(gray, x * _scaleX + deltaX * _scaleDeltaX - (float)(CIRCLE_DIAMETER / 2), y * _scaleY + deltaY * _scaleDeltaY - (float)(CIRCLE_DIAMETER / 2), CIRCLE_DIAMETER, CIRCLE_DIAMETER);
                 else
-                    g.FillEllipse(sb, oldtempx * _scaleX + tempx * _scaleDeltaX - (float)(CIRCLE_DIAMETER / 2), oldtempy * _scaleY + tempy * _scaleDeltaY - (float)(CIRCLE_DIAMETER / 2), CIRCLE_DIAMETER, CIRCLE_DIAMETER);
+                    g.FillEllipse(sb, x * _scaleX + deltaX * _scaleDeltaX - (float)(CIRCLE_DIAMETER / 2), y * _scaleY + deltaY * _scaleDeltaY - (float)(CIRCLE_DIAMETER / 2), CIRCLE_DIAMETER, CIRCLE_DIAMETER);
 
                 // each segment runs from the waypoint before
                 if (i > 0)
-                    g.DrawLine(p, oldx, oldy, oldtempx * _scaleX + tempx * _scaleDeltaX, oldtempy * _scaleY + tempy * _scaleDeltaY);
-                oldx = oldtempx * _scaleX + tempx * _scaleDeltaX;
-                oldy = oldtempy * _scaleY + tempy * _scaleDeltaY;
+                    g.DrawLine(p, prevX, prevY, x * _scaleX + deltaX * _scaleDeltaX, y * _scaleY + deltaY * _scaleDeltaY);
+                prevX = x * _scaleX + deltaX * _scaleDeltaX;
+                prevY = y * _scaleY + deltaY * _scaleDeltaY;
                 i++;
             }
 
@@ -253,14 +253,14 @@ namespace system_controller
             Graphics g = Graphics.FromImage(map);
             SolidBrush sb = new SolidBrush(color);
 
-            float tempx = (float)point.Point.X;
-            float tempy = (float)point.Point.Y;
-            float tempnewx = (float)point.Point.X - (float)_utmPoint1.Point.X;
-            float tempnewy = (float)point.Point.Y - (float)_utmPoint1.Point.Y;
+            float x = (float)point.Point.X;
+            float y = (float)point.Point.Y;
+            float deltaX = (float)point.Point.X - (float)_utmPoint1.Point.X;
+            float deltaY = (float)point.Point.Y - (float)_utmPoint1.Point.Y;
 
-            tempx = tempx * _scaleX + tempnewx * _scaleDeltaX - (float)(CIRCLE_DIAMETER * 3.0f/8.0f);
-            tempy = tempy * _scaleY + tempnewy * _scaleDeltaY - (float)(CIRCLE_DIAMETER * 3.0f / 8.0f);
-            g.FillEllipse(sb, tempx, tempy, CIRCLE_DIAMETER * 3.0f / 4.0f, CIRCLE_DIAMETER * 3.0f / 4.0f);
+            x = x * _scaleX + deltaX * _scaleDeltaX - (float)(CIRCLE_DIAMETER * 3.0f/8.0f);
+            y = y * _scaleY + deltaY * _scaleDeltaY - (float)(CIRCLE_DIAMETER * 3.0f / 8.0f);
+            g.FillEllipse(sb, x, y, CIRCLE_DIAMETER * 3.0f / 4.0f, CIRCLE_DIAMETER * 3.0f / 4.0f);
             g.Dispose();
             sb.Dispose();
         }
