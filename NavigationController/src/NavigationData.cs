@@ -178,7 +178,7 @@ namespace NavigationController{
 
         private int convertPulseToByte(int pulse_width) {
 
-            return (int)Math.Ceiling(((double)pulse_width) / 3.19);
+            return (int)Math.Ceiling(pulse_width / 3.19);
 
         }
 

@@ -218,7 +218,7 @@ namespace NavigationController {
        }
 
        public void clearEncoderCounts(){
-           sendSerialCommand('k', (byte)0);
+           sendSerialCommand('k', 0);
        }
 
        public void setRunMode(int mode) {

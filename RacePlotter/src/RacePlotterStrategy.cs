@@ -183,21 +183,21 @@ namespace RacePlotter {
           drawingArea.FillEllipse(
             orangeBrush,
             x * (float)_scaleX
-              + dx * (float)_scaleDeltaX - (float)(7),
+              + dx * (float)_scaleDeltaX - 7,
             y * (float)_scaleY
-              + dy * (float)_scaleDeltaY - (float)(7),
-            (float)(15),
-            (float)(15)
+              + dy * (float)_scaleDeltaY - 7,
+            15,
+            15
           );
         } else {
           drawingArea.FillEllipse(
             grayBrush,
             x * (float)_scaleX
-              + dx * (float)_scaleDeltaX - (float)(7),
+              + dx * (float)_scaleDeltaX - 7,
             y * (float)_scaleY
-              + dy * (float)_scaleDeltaY - (float)(7),
-            (float)(15),
-            (float)(15)
+              + dy * (float)_scaleDeltaY - 7,
+            15,
+            15
           );
         }
 
@@ -245,21 +245,21 @@ namespace RacePlotter {
           drawingArea.FillEllipse(
             pinkBrush,
             x * (float)_scaleX
-              + dx * (float)_scaleDeltaX - (float)(7),
+              + dx * (float)_scaleDeltaX - 7,
             y * (float)_scaleY
-              + dy * (float)_scaleDeltaY - (float)(7),
-            (float)(15),
-            (float)(15)
+              + dy * (float)_scaleDeltaY - 7,
+            15,
+            15
           );
         } else {
           drawingArea.FillEllipse(
             yellowBrush,
             x * (float)_scaleX
-              + dx * (float)_scaleDeltaX - (float)(7),
+              + dx * (float)_scaleDeltaX - 7,
             y * (float)_scaleY
-              + dy * (float)_scaleDeltaY - (float)(7),
-            (float)(15),
-            (float)(15)
+              + dy * (float)_scaleDeltaY - 7,
+            15,
+            15
           );
         }
 
@@ -306,19 +306,19 @@ namespace RacePlotter {
       // (488900,4874850) give deltas of 200 and -50 pixels over 100 and -50 UTM units, so
       // scaleDeltaX is 2 and scaleDeltaY is 1. Fiducials sharing an X or a Y give a zero divisor
       // and an infinite or NaN scale.
-      double deltaX = (double)this.Click2.X - (double)this.Click1.X;
-      double deltaY = (double)this.Click2.Y - (double)this.Click1.Y;
+      double deltaX = this.Click2.X - this.Click1.X;
+      double deltaY = this.Click2.Y - this.Click1.Y;
 
       double utmDeltaX =
-        (double)this.Fiducial2.Point.X - (double)this.Fiducial1.Point.X;
+        this.Fiducial2.Point.X - this.Fiducial1.Point.X;
       double utmDeltaY =
-        (double)this.Fiducial2.Point.Y - (double)this.Fiducial1.Point.Y;
+        this.Fiducial2.Point.Y - this.Fiducial1.Point.Y;
 
       _scaleDeltaX = deltaX / utmDeltaX;
       _scaleDeltaY = deltaY / utmDeltaY;
 
-      _scaleX = (double)(_click1.X) / (double)_fiducial1.Point.X;
-      _scaleY = (double)(_click1.Y) / (double)_fiducial1.Point.Y;
+      _scaleX = _click1.X / _fiducial1.Point.X;
+      _scaleY = _click1.Y / _fiducial1.Point.Y;
 
       // Written before redrawing, so the next RacePlotterStrategy built on this folder reads the
       // same scales.

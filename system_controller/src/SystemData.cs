@@ -203,10 +203,10 @@ namespace system_controller
 
         public void drawRedLines(ref Bitmap map)
         {
-            _scaleDeltaX = (float)(_click2.X - _click1.X) / (float)(_utmPoint2.Point.X - _utmPoint1.Point.X);
-            _scaleDeltaY = (float)(_click2.Y - _click1.Y) / (float)(_utmPoint2.Point.Y - _utmPoint1.Point.Y);
-            _scaleX = (float)_click1.X / (float)_utmPoint1.Point.X;
-            _scaleY = (float)_click1.Y / (float)_utmPoint1.Point.Y;
+            _scaleDeltaX = (_click2.X - _click1.X) / (float)(_utmPoint2.Point.X - _utmPoint1.Point.X);
+            _scaleDeltaY = (_click2.Y - _click1.Y) / (float)(_utmPoint2.Point.Y - _utmPoint1.Point.Y);
+            _scaleX = _click1.X / (float)_utmPoint1.Point.X;
+            _scaleY = _click1.Y / (float)_utmPoint1.Point.Y;
 
             Graphics g = Graphics.FromImage(map);
             Pen p = new Pen(Color.Red, LINE_WIDTH);
@@ -225,9 +225,9 @@ namespace system_controller
                 float y = (float)_parser.UtmPointSetList[0].Points[i].Point.Y;
 
                 if (_parser.UtmPointSetList[0].Points[i].Note == "dummy")
-                    g.FillEllipse(gray, x * _scaleX + deltaX * _scaleDeltaX - (float)(CIRCLE_DIAMETER / 2), y * _scaleY + deltaY * _scaleDeltaY - (float)(CIRCLE_DIAMETER / 2), CIRCLE_DIAMETER, CIRCLE_DIAMETER);
+                    g.FillEllipse(gray, x * _scaleX + deltaX * _scaleDeltaX - CIRCLE_DIAMETER / 2, y * _scaleY + deltaY * _scaleDeltaY - CIRCLE_DIAMETER / 2, CIRCLE_DIAMETER, CIRCLE_DIAMETER);
                 else
-                    g.FillEllipse(sb, x * _scaleX + deltaX * _scaleDeltaX - (float)(CIRCLE_DIAMETER / 2), y * _scaleY + deltaY * _scaleDeltaY - (float)(CIRCLE_DIAMETER / 2), CIRCLE_DIAMETER, CIRCLE_DIAMETER);
+                    g.FillEllipse(sb, x * _scaleX + deltaX * _scaleDeltaX - CIRCLE_DIAMETER / 2, y * _scaleY + deltaY * _scaleDeltaY - CIRCLE_DIAMETER / 2, CIRCLE_DIAMETER, CIRCLE_DIAMETER);
 
                 // each segment runs from the waypoint before
                 if (i > 0)
@@ -245,10 +245,10 @@ namespace system_controller
 
         public void drawCurrentPosition(ref Bitmap map, UtmPoint point, Color color)
         {
-            _scaleDeltaX = (float)(_click2.X - _click1.X) / (float)(_utmPoint2.Point.X - _utmPoint1.Point.X);
-            _scaleDeltaY = (float)(_click2.Y - _click1.Y) / (float)(_utmPoint2.Point.Y - _utmPoint1.Point.Y);
-            _scaleX = (float)_click1.X / (float)_utmPoint1.Point.X;
-            _scaleY = (float)_click1.Y / (float)_utmPoint1.Point.Y;
+            _scaleDeltaX = (_click2.X - _click1.X) / (float)(_utmPoint2.Point.X - _utmPoint1.Point.X);
+            _scaleDeltaY = (_click2.Y - _click1.Y) / (float)(_utmPoint2.Point.Y - _utmPoint1.Point.Y);
+            _scaleX = _click1.X / (float)_utmPoint1.Point.X;
+            _scaleY = _click1.Y / (float)_utmPoint1.Point.Y;
 
             Graphics g = Graphics.FromImage(map);
             SolidBrush sb = new SolidBrush(color);
@@ -258,8 +258,8 @@ namespace system_controller
             float deltaX = (float)point.Point.X - (float)_utmPoint1.Point.X;
             float deltaY = (float)point.Point.Y - (float)_utmPoint1.Point.Y;
 
-            x = x * _scaleX + deltaX * _scaleDeltaX - (float)(CIRCLE_DIAMETER * 3.0f/8.0f);
-            y = y * _scaleY + deltaY * _scaleDeltaY - (float)(CIRCLE_DIAMETER * 3.0f / 8.0f);
+            x = x * _scaleX + deltaX * _scaleDeltaX - CIRCLE_DIAMETER * 3.0f / 8.0f;
+            y = y * _scaleY + deltaY * _scaleDeltaY - CIRCLE_DIAMETER * 3.0f / 8.0f;
             g.FillEllipse(sb, x, y, CIRCLE_DIAMETER * 3.0f / 4.0f, CIRCLE_DIAMETER * 3.0f / 4.0f);
             g.Dispose();
             sb.Dispose();
