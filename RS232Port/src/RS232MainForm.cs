@@ -258,10 +258,8 @@ namespace RS232Port
              * combo box
              */
             comPortSelectionComboBox.Items.AddRange(SerialPort.GetPortNames());
-            // This array is replaced on the next line. _portNames comes from a second GetPortNames
-            // call, so it can differ from the combo items if a port appears or disappears between
-            // the two calls.
-            _portNames = new string[comPortSelectionComboBox.Items.Count];
+            // _portNames comes from a second GetPortNames call, so it can differ from the combo
+            // items if a port appears or disappears between the two calls.
             _portNames = SerialPort.GetPortNames();
 
             // _debugMode still has its default value (silent, the first enum member) here, so this
@@ -331,10 +329,6 @@ namespace RS232Port
         public string initializeComPort()
         {
             string message = "";
-            
-            //perform a test for nullptr
-            //this is a very poor way of null reference exception validation, but it is a quick and dirty way of error handling
-            bool test;
 
             /*
              * attaempt to open the serial port
@@ -351,24 +345,21 @@ namespace RS232Port
             {
                 // updateErrorEvent is optional. The message string is returned whether or not a
                 // listener is attached.
-                test = updateErrorEvent == null;
-                if (!test)
+                if (updateErrorEvent != null)
                     updateErrorEvent(e);
 
                 message = "opening " + _port.PortName + " failed, unauthorized access!";
             }
             catch (InvalidOperationException e)
             {
-                test = updateErrorEvent == null;
-                if (!test)
+                if (updateErrorEvent != null)
                     updateErrorEvent(e);
 
                 message = _port.PortName + " is allready open, invalid operation!";
             }
             catch (System.IO.IOException e)
             {
-                test = updateErrorEvent == null;
-                if (!test)
+                if (updateErrorEvent != null)
                     updateErrorEvent(e);
 
                 // Every IOException is reported as a missing port, whatever the real cause was.
@@ -435,8 +426,7 @@ namespace RS232Port
          */
         private void updateButtons()
         {
-            bool test = _port.IsOpen;
-            if (test)
+            if (_port.IsOpen)
             {
                 if (_port.CtsHolding)
                     ctsHoldingButton.BackColor = Color.Lime;
@@ -457,8 +447,7 @@ namespace RS232Port
             dtrEnableButton.Enabled = _port.IsOpen;  //disable this button if the port is closed
             // With RTS-based handshaking the port drives RTS itself. The button then keeps its
             // last enabled state, because it is neither enabled nor disabled here.
-            test = (_port.Handshake == Handshake.RequestToSendXOnXOff || _port.Handshake == Handshake.RequestToSend);
-            if (!test)  //RTS is driven by the handshake in these modes
+            if (!(_port.Handshake == Handshake.RequestToSendXOnXOff || _port.Handshake == Handshake.RequestToSend))  //RTS is driven by the handshake in these modes
                 rtsEnableButton.Enabled = _port.IsOpen;
         }
         #endregion
@@ -547,8 +536,7 @@ namespace RS232Port
              * in a multithreaded application - (this must only be the debug
              * text box though
              */
-            bool test = !debugTextBox.InvokeRequired;
-            if (!test)
+            if (debugTextBox.InvokeRequired)
             {
                 // Invoking the event itself, not onCtsChanged directly, calls every handler in the
                 // list on the UI thread, outside handlers included. With InvokeRequired false on
@@ -572,8 +560,7 @@ namespace RS232Port
              * in a multithreaded application - (this must only be the debug
              * text box though
              */
-            bool test = !debugTextBox.InvokeRequired;
-            if (!test)
+            if (debugTextBox.InvokeRequired)
             {
                 // Same pattern as for CTS: the whole dsrChangedEvent list is replayed on the UI
                 // thread, and the text box is written only there.
@@ -646,8 +633,7 @@ namespace RS232Port
              * in a multithreaded application - (this must only be the debug
              * text box though
              */
-            bool test = !debugTextBox.InvokeRequired;
-            if (!test)
+            if (debugTextBox.InvokeRequired)
             {
                 // Invoke blocks until the UI thread has run the handlers.
                 this.Invoke(this.receiveDataEvent);

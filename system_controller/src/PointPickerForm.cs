@@ -42,8 +42,6 @@ namespace system_controller
         {
             InitializeComponent();
 
-            _pointSet = new List<UtmPoint>();
-
             // Only the first set is shown, and an empty pts list throws here.
             _pointSet = pts[0].Points;
             foreach (UtmPoint p in _pointSet)

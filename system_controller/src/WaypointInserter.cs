@@ -16,7 +16,6 @@ namespace system_controller
         public WaypointInserter(UtmPoint pt, int ptCnt)
         {
             InitializeComponent();
-            _pt = new UtmPoint();
             _pt = pt;
             _pntCnt = ptCnt;
             this.utmPointPropertyGrid.SelectedObject = _pt;
