@@ -1072,7 +1072,7 @@ namespace RS232Port
 
                 // All four bytes go out as one frame: header, 0x3A, command, 0x3B. For example,
                 // 'a' with command 5 sends 0x61 0x3A 0x05 0x3B.
-                _port.Write(_byteArray, 0, 4);
+                _port.Write(_byteArray, 0, _byteArray.Length);
             }
         }
         #endregion

@@ -280,7 +280,7 @@ namespace system_controller
 
             Graphics g = Graphics.FromImage(map);
             SolidBrush sb = new SolidBrush(Color.Green);
-            g.FillEllipse(sb, x - 8, y - 8, CIRCLE_DIAMETER, CIRCLE_DIAMETER);
+            g.FillEllipse(sb, x - CIRCLE_DIAMETER / 2, y - CIRCLE_DIAMETER / 2, CIRCLE_DIAMETER, CIRCLE_DIAMETER);
             g.Dispose();
             sb.Dispose();
         }
