@@ -96,7 +96,7 @@ namespace Tests
                     Assert.Equal("plat_init", strip.Items[0].Text);
                     Assert.Equal(Color.Green, strip.Items[0].BackColor);
 
-                    Device.control<Button>(form, "closeCom1Button").PerformClick();
+                    Device.control<Button>(form, "closePortButton").PerformClick();
                     Assert.Equal("closed " + device.PortName, strip.Items[1].Text);
                     Assert.Equal(Color.Red, strip.Items[0].BackColor);
                 }

@@ -36,8 +36,8 @@ namespace PlatformController
             this.platformControllerSerialPortToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pIDTunerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.hideButton = new System.Windows.Forms.Button();
-            this.openCom1Button = new System.Windows.Forms.Button();
-            this.closeCom1Button = new System.Windows.Forms.Button();
+            this.openPortButton = new System.Windows.Forms.Button();
+            this.closePortButton = new System.Windows.Forms.Button();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripStatusLabel2 = new System.Windows.Forms.ToolStripStatusLabel();
@@ -154,25 +154,25 @@ namespace PlatformController
             this.hideButton.UseVisualStyleBackColor = true;
             this.hideButton.Click += new System.EventHandler(this.hideButton_Click);
             // 
-            // openCom1Button
+            // openPortButton
             // 
-            this.openCom1Button.Location = new System.Drawing.Point(6, 19);
-            this.openCom1Button.Name = "openCom1Button";
-            this.openCom1Button.Size = new System.Drawing.Size(93, 23);
-            this.openCom1Button.TabIndex = 23;
-            this.openCom1Button.Text = "Open COM3";
-            this.openCom1Button.UseVisualStyleBackColor = true;
-            this.openCom1Button.Click += new System.EventHandler(this.openCom1Button_Click);
+            this.openPortButton.Location = new System.Drawing.Point(6, 19);
+            this.openPortButton.Name = "openPortButton";
+            this.openPortButton.Size = new System.Drawing.Size(93, 23);
+            this.openPortButton.TabIndex = 23;
+            this.openPortButton.Text = "Open COM3";
+            this.openPortButton.UseVisualStyleBackColor = true;
+            this.openPortButton.Click += new System.EventHandler(this.openPortButton_Click);
             // 
-            // closeCom1Button
+            // closePortButton
             // 
-            this.closeCom1Button.Location = new System.Drawing.Point(6, 48);
-            this.closeCom1Button.Name = "closeCom1Button";
-            this.closeCom1Button.Size = new System.Drawing.Size(93, 23);
-            this.closeCom1Button.TabIndex = 24;
-            this.closeCom1Button.Text = "Close COM3";
-            this.closeCom1Button.UseVisualStyleBackColor = true;
-            this.closeCom1Button.Click += new System.EventHandler(this.closeCom1Button_Click);
+            this.closePortButton.Location = new System.Drawing.Point(6, 48);
+            this.closePortButton.Name = "closePortButton";
+            this.closePortButton.Size = new System.Drawing.Size(93, 23);
+            this.closePortButton.TabIndex = 24;
+            this.closePortButton.Text = "Close COM3";
+            this.closePortButton.UseVisualStyleBackColor = true;
+            this.closePortButton.Click += new System.EventHandler(this.closePortButton_Click);
             // 
             // statusStrip1
             // 
@@ -237,8 +237,8 @@ namespace PlatformController
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.openCom1Button);
-            this.groupBox1.Controls.Add(this.closeCom1Button);
+            this.groupBox1.Controls.Add(this.openPortButton);
+            this.groupBox1.Controls.Add(this.closePortButton);
             this.groupBox1.Location = new System.Drawing.Point(12, 354);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(105, 83);
@@ -718,8 +718,8 @@ namespace PlatformController
         private System.Windows.Forms.ToolStripMenuItem makeItCLaunchToolStripMenuItem;
         private System.Windows.Forms.Button hideButton;
         private System.Windows.Forms.ToolStripMenuItem platformControllerResetToolStripMenuItem;
-        private System.Windows.Forms.Button openCom1Button;
-        private System.Windows.Forms.Button closeCom1Button;
+        private System.Windows.Forms.Button openPortButton;
+        private System.Windows.Forms.Button closePortButton;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
         private System.Windows.Forms.TextBox debugTextBox;

@@ -150,7 +150,7 @@ namespace PlatformController
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void openCom1Button_Click(object sender, EventArgs e)
+        private void openPortButton_Click(object sender, EventArgs e)
         {
             toolStripStatusLabel2.Text = _strategy.openPort();
             toolStripStatusLabel1.Text = _strategy.Data.Status;
@@ -163,7 +163,7 @@ namespace PlatformController
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void closeCom1Button_Click(object sender, EventArgs e)
+        private void closePortButton_Click(object sender, EventArgs e)
         {
             toolStripStatusLabel2.Text = _strategy.closePort();
             toolStripStatusLabel1.BackColor = Color.Red;
