@@ -173,6 +173,10 @@ namespace Tests
                     startRace(form, platform, navigation);
                     int counts = drive(navigation, 0, "prepairing to look for cone");
                     Device.pump(() => log("event").Contains("see cone"));
+                    navigation.received();
+                    // the drive to the cone has begun once touchCone steers on a navigation frame
+                    for (int i = 0; i < 60 && !navigation.receivedText().Contains("l:"); i++)
+                        counts = drive(navigation, counts, "never", 1, 1);
 
                     click(form, "stopRaceToolStripMenuItem");
                     navigation.received();
